@@ -166,4 +166,52 @@ namespace OnDemandCustomApplicationSample.OnDemand.WS {
             return base.Channel.GetRequestStatusAsync(requestId);
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EntityId", Namespace="http://schemas.datacontract.org/2004/07/NPrinting.OnDemand.WS")]
+    public partial class EntityId {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Id { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReportSettings", Namespace="http://schemas.datacontract.org/2004/07/NPrinting.OnDemand.WS")]
+    public partial class ReportSettings {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TaskSettings", Namespace="http://schemas.datacontract.org/2004/07/NPrinting.OnDemand.WS")]
+    public partial class TaskSettings {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RequestStatus", Namespace="http://schemas.datacontract.org/2004/07/NPrinting.OnDemand.WS")]
+    public partial class RequestStatus {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OnDemandCustomApplicationSample.OnDemand.WS.RequestStatusCode Code { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReportSummary", Namespace="http://schemas.datacontract.org/2004/07/NPrinting.OnDemand.WS")]
+    public partial class ReportSummary {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] EntryIds { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FileResponse", Namespace="http://schemas.datacontract.org/2004/07/NPrinting.OnDemand.WS")]
+    public partial class FileResponse {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FileName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] Content { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ODSFault", Namespace="http://schemas.datacontract.org/2004/07/NPrinting.OnDemand.WS")]
+    public partial class ODSFault {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message { get; set; }
+    }
 }
